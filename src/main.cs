@@ -24,7 +24,7 @@ public class main : MonoBehaviour
     /// </summary>
     void OnDestroy()
     {
-        FlurryAgent.Instance.onEndSession();
         FlurryAgent.Instance.logEvent("Game End");
+        FlurryAgent.Instance.onEndSession();
     }
 }

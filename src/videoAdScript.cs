@@ -28,6 +28,8 @@ public class videoAdScript : MonoBehaviour
 
         // Confirmed views are paid only through this handler.
         AdColony.OnV4VCResult = UpdateCurrencyText;
+        AdColony.OnVideoStarted = OnVideoStarted;
+        AdColony.OnVideoFinished = OnVideoFinished;
     }
 
     void Update()

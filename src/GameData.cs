@@ -1,0 +1,5 @@
+// The game's running state.
+public static class GameData
+{
+    public static int cash;
+}
